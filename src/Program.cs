@@ -16,8 +16,7 @@ namespace BCDEditor
 			{
 				// A zero timeout tests ownership without blocking. False means another process
 				// already holds it.
-				bool running = !mutex.WaitOne(0, false);
-				if (!running)
+				if (mutex.WaitOne(0, false))
 				{
 					System.Windows.Forms.Application.Run(new WTBootLoading());
 				}
